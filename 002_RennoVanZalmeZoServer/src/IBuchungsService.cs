@@ -38,7 +38,7 @@ namespace RennoVan.ZalmeZoServer {
             "")]
         System.IAsyncResult BeginCreateBuchung(RennoVan.ZalmeZoServer.CreateBuchungAnfrage request, System.AsyncCallback callback, object asyncState);
         
-        RennoVan.ZalmeZoServer.CreateBuchungAntwort EndCreateBuchung(System.IAsyncResult result);
+        PririNo.CreateBuchungAntwort EndCreateBuchung(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://www.flightbooking.example/Services/IBuchungsService/GetFoto", ReplyAction="http://www.flightbooking.example/Services/IBuchungsService/GetFotoResponse")]
         System.IAsyncResult BeginGetFoto(RennoVan.ZalmeZoServer.GetFotoAnfrage request, System.AsyncCallback callback, object asyncState);
